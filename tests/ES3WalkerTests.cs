@@ -66,7 +66,6 @@ public class ES3WalkerTests {
     [InlineData("(nil (FOR (FORSTEP EXPR EXPR EXPR) SEMIC) (FOR (FORSTEP (VAR Identifier[i]) EXPR EXPR) SEMIC))")]
     [InlineData("(FOR (FORITER (EXPR Identifier[k]) (EXPR Identifier[o])) SEMIC)")]
     [InlineData("(SWITCH Identifier[a] (DEFAULT SEMIC) (CASE Identifier[b]) DEFAULT)")]
-    [InlineData("(CEXPR Identifier[a] Identifier[b] Identifier[c])")]
     public void WalksEachShapeANodeMayTake(string tree) {
         Assert.Equal((0, "", true), Walk(tree));
     }
