@@ -1,13 +1,7 @@
 using Antlr.Runtime;
-using IList = System.Collections.IList;
-using ArrayList = System.Collections.ArrayList;
-
-using IDictionary   = System.Collections.IDictionary;
-using Hashtable     = System.Collections.Hashtable;
-
-
 using Antlr.Runtime.Tree;
-public partial class ES3Walker : global::Antlr.Runtime.Tree.TreeParser {
+
+public partial class ES3Walker : TreeParser {
     public static readonly string[] tokenNames = new string[] {
         "<invalid>", "<EOR>", "<DOWN>", "<UP>", "ADD", "ADDASS", "AND", "ANDASS", "ARGS", "ARRAY",
         "ASSIGN", "AWAIT", "BLOCK", "BREAK", "BSLASH", "BYFIELD", "BYINDEX", "BackslashSequence",
