@@ -136,8 +136,8 @@ public partial class ES3Walker
             _YIELD_in_yieldStatement1056 = new BitSet(new ulong[] { 4 });
             _expression_in_yieldStatement1060 = new BitSet(new ulong[] { 8 });
             _AWAIT_in_awaitStatement1082 = new BitSet(new ulong[] { 4 });
-            // { 0, 2L } sets only bit 65. A single token type is required here, not UP.
-            _expression_in_awaitStatement1086 = new BitSet(new ulong[] { 0, 2L });
+            // { 0, 2 } sets only bit 65. A single token type is required here, not UP.
+            _expression_in_awaitStatement1086 = new BitSet(new ulong[] { 0, 2 });
             _Identifier_in_awaitStatement1090 = new BitSet(new ulong[] { 8 });
             _expr_in_expression1113 = new BitSet(new ulong[] { 2 });
             _CEXPR_in_expression1122 = new BitSet(new ulong[] { 4 });
@@ -301,13 +301,13 @@ public partial class ES3Walker
             _Identifier_in_functionExpression2378 = new BitSet(new ulong[] { 256 });
             _ARGS_in_functionExpression2383 = new BitSet(new ulong[] { 4 });
             // This set allows UP to end the parameter list, or bit 65 for another parameter.
-            _Identifier_in_functionExpression2388 = new BitSet(new ulong[] { 8, 2L });
+            _Identifier_in_functionExpression2388 = new BitSet(new ulong[] { 8, 2 });
             _block_in_functionExpression2398 = new BitSet(new ulong[] { 8 });
             _FUNCTIONDECLARATION_in_functionDeclaration2424 = new BitSet(new ulong[] { 4 });
             _Identifier_in_functionDeclaration2428 = new BitSet(new ulong[] { 256 });
             _ARGS_in_functionDeclaration2432 = new BitSet(new ulong[] { 4 });
             // This has the same parameter layout as the function expression.
-            _Identifier_in_functionDeclaration2437 = new BitSet(new ulong[] { 8, 2L });
+            _Identifier_in_functionDeclaration2437 = new BitSet(new ulong[] { 8, 2 });
             _block_in_functionDeclaration2447 = new BitSet(new ulong[] { 8 });
             _CALL_in_callExpression2473 = new BitSet(new ulong[] { 4 });
             // A call requires its argument node after the callee. Unlike new, UP is not allowed
@@ -322,7 +322,7 @@ public partial class ES3Walker
             _expression_in_memberExpression2522 = new BitSet(new ulong[] { 8 });
             _BYFIELD_in_memberExpression2533 = new BitSet(new ulong[] { 4 });
             // Field access requires a single bit-65 token after the object.
-            _leftHandSideExpression_in_memberExpression2537 = new BitSet(new ulong[] { 0, 2L });
+            _leftHandSideExpression_in_memberExpression2537 = new BitSet(new ulong[] { 0, 2 });
             _Identifier_in_memberExpression2539 = new BitSet(new ulong[] { 8 });
             _Identifier_in_primaryExpression2558 = new BitSet(new ulong[] { 2 });
             _literal_in_primaryExpression2567 = new BitSet(new ulong[] { 2 });
